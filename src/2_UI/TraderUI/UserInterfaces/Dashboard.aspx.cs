@@ -1,0 +1,54 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using TraderUI.ClientServiceReference;
+using TraderUI.ProductServiceReference;
+using TraderUI.LoginServiceReference;
+using TraderUI.ExportServiceReference;
+using System.Web.Services;
+using TraderUI.SessionServiceReference;
+using ResourceLanguageHelper;
+using BraverexCulture;
+using TraderUI.User_Controls;
+using System.ServiceModel;
+
+
+
+
+namespace TraderUI.UserInterfaces
+{
+    /// <summary>
+    /// Contains logic for Dashboard page
+    /// </summary>
+    public partial class Dashboard : BasePage
+    {
+        #region Protected Methods
+
+        protected override void InitializeCulture()
+        {
+            if (Session["culture"] != null)
+                UICulture = Session["culture"].ToString();
+        }
+
+        /// <summary>
+        /// Handles Page Load event of the Page.
+        /// </summary>
+        /// <param name="sender">The source parameter.</param>
+        /// <param name="e">The <see cref="EventArgs"/> instance containing
+        /// the event data.</param>
+        protected void Page_Load(object sender, EventArgs e)
+        {     
+        }
+
+        [WebMethod]
+        public static string GetServerDate()
+        {
+            DateTime s = DateTime.Now;
+            s = s.ToLocalTime();
+            return s.ToString();
+        }
+
+        #endregion
+    }
+}

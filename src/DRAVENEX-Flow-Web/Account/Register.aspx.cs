@@ -1,0 +1,14 @@
+namespace TraderUI
+{
+    using System;
+    using System.Web.UI;
+    using System.Web.UI.WebControls;
+
+    public partial class Contact : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.Caching;
+
+namespace TraderUI.User_Controls
+{
+    public partial class CurrentTradeView : System.Web.UI.UserControl
+    {
+        
+        protected void Page_Load(object sender, EventArgs e)
+        {
+                     
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace TraderUI {
+    
+    
+    public partial class PriceRangeView {
+        
+        /// <summary>
+        /// PriceRangeViewUC control.
+        /// </summary>
+        /// <remarks>
+        /// Auto-generated field.
+        /// To modify move field declaration from designer file to code-behind file.
+        /// </remarks>
+        protected global::TraderUI.User_Controls.PriceRangeViewUC PriceRangeViewUC;
+    }
+}

@@ -1,0 +1,6 @@
+namespace TraderUI.User_Controls {
+    
+    
+    public partial class OnlineMCAUC {
+    }
+}

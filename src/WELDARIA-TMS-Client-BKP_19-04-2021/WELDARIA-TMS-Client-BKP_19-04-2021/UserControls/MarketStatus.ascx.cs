@@ -1,0 +1,17 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace TraderUI
+{
+    public partial class MarketStatus : System.Web.UI.UserControl
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {    
+            if (!IsPostBack)
+            {
+            }
+        }
+    }
+}
