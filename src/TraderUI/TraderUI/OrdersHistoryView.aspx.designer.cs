@@ -10,6 +10,6 @@ namespace TraderUI {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::TraderUI.User_Controls.OrderHistoryViewUC OrderHistoryViewUC;
+        protected global::TraderUI.User_Controls.TradeHistoryViewUC OrderHistoryViewUC;
     }
 }

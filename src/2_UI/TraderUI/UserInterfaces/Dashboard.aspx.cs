@@ -2,14 +2,9 @@ using System;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using TraderUI.ClientServiceReference;
-using TraderUI.ProductServiceReference;
 using TraderUI.LoginServiceReference;
-using TraderUI.ExportServiceReference;
 using System.Web.Services;
 using TraderUI.SessionServiceReference;
-using ResourceLanguageHelper;
-using BraverexCulture;
 using TraderUI.User_Controls;
 using System.ServiceModel;
 

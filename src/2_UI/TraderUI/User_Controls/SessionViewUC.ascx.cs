@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 using System.Web.UI.WebControls;
-using TraderUI.ProductServiceReference;
 using TraderUI.SessionServiceReference;
 
 namespace TraderUI.User_Controls

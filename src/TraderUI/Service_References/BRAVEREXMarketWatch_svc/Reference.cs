@@ -296,22 +296,6 @@ namespace TraderUI.BRAVEREXMarketWatch_svc {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public interface IMarketWatch {
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IMarketWatch/GetMarketWatch", ReplyAction="http://tempuri.org/IMarketWatch/GetMarketWatchResponse")]
-        TraderUI.BRAVEREXMarketWatch_svc.MarketWatchDC[] GetMarketWatch();
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IMarketWatch/GetMarketWatch", ReplyAction="http://tempuri.org/IMarketWatch/GetMarketWatchResponse")]
-        System.Threading.Tasks.Task<TraderUI.BRAVEREXMarketWatch_svc.MarketWatchDC[]> GetMarketWatchAsync();
-
-        [System.ServiceModel.OperationContractAttribute(Action = "http://tempuri.org/IMarketWatch/GetStockByID", ReplyAction = "http://tempuri.org/IMarketWatch/GetStockByIDResponse")]
-        TraderUI.BRAVEREXMarketWatch_svc.MarketWatchDC GetStockByID(string id);
-
-        [System.ServiceModel.OperationContractAttribute(Action = "http://tempuri.org/IMarketWatch/GetStockByID", ReplyAction = "http://tempuri.org/IMarketWatch/GetStockByIDResponse")]
-        System.Threading.Tasks.Task<TraderUI.BRAVEREXMarketWatch_svc.MarketWatchDC> GetStockByIDAsync(string id);
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface IMarketWatchChannel : TraderUI.BRAVEREXMarketWatch_svc.IMarketWatch, System.ServiceModel.IClientChannel {
     }
     
