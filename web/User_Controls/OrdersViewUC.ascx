@@ -1,0 +1,2 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="TraderUI.OrdersViewUC" %>
+<div class="OrdersViewUC">Orders</div>

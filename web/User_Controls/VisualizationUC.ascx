@@ -1,0 +1,2 @@
+<%@ Control Language="C#" AutoEventWireup="true" Inherits="TraderUI.User_Controls.VisualizationUC" %>
+<div class="VisualizationUC">Visualization</div>
