@@ -64,7 +64,7 @@ namespace System.Web.Optimization
             {
                 Bundle bundle = BundleTable.Bundles.GetBundleFor(path);
                 foreach (string file in bundle != null ? bundle.Files : (IList<string>)new[] { path })
-                    html.AppendFormat("<script src=\"{0}\"></script>\r\n", VirtualPathUtility.ToAbsolute(file));
+                    html.AppendFormat("<script src=\"{0}\"></script>\r\n", HttpUtility.HtmlAttributeEncode(VirtualPathUtility.ToAbsolute(file)));
             }
             return new HtmlString(html.ToString());
         }

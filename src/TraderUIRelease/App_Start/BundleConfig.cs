@@ -7,6 +7,7 @@ namespace TraderUI
         public static void RegisterBundles(BundleCollection bundles)
         {
             bundles.Add(new ScriptBundle("~/bundles/marketwatch").Include(
+                "~/Scripts/hubclient.js",
                 "~/Scripts/BRAVEREXStockTicker.js"));
         }
     }
