@@ -47,7 +47,7 @@ http {
   server {
     listen 127.0.0.1:$PORT;
     root $root/web;
-    location ~ ^/(Scripts|Content|Images)/ { try_files \$uri =404; }
+    location ~ ^/(Scripts/|Content/|Images/|favicon\.ico) { try_files \$uri =404; }
     location / {
       fastcgi_pass 127.0.0.1:$FASTCGI_PORT;
       include /etc/nginx/fastcgi_params;
