@@ -59,8 +59,8 @@ namespace TraderUI.User_Controls
 
                 try
                 {
-                    lblTradeDateHolder.Text = gridData[0].TrdDate;           
                     grdSessionView.DataBind();
+                    lblTradeDateHolder.Text = gridData[0].TrdDate;           
                 }
                 catch (Exception)
                 {
