@@ -226,17 +226,7 @@ namespace Microsoft.AspNet.SignalR
 
         public void Add(string connectionId, string groupName)
         {
-            if (string.IsNullOrEmpty(connectionId))
-                throw new ArgumentNullException("connectionId");
-            if (string.IsNullOrEmpty(groupName))
-                throw new ArgumentNullException("groupName");
             groups.GetOrAdd(groupName, _ => new ConcurrentDictionary<string, bool>(StringComparer.Ordinal))[connectionId] = true;
-        }
-
-        internal bool Contains(string groupName, string connectionId)
-        {
-            ConcurrentDictionary<string, bool> members;
-            return groups.TryGetValue(groupName, out members) && members.ContainsKey(connectionId);
         }
     }
 
@@ -466,22 +456,11 @@ namespace Owin
         /// <summary>Maps the hubs under signalr/ (see the top of this file).</summary>
         public static IAppBuilder MapSignalR(this IAppBuilder builder)
         {
-            return builder.MapSignalR("signalr");
-        }
-
-        public static IAppBuilder MapSignalR(this IAppBuilder builder, string path)
-        {
-            if (builder == null)
-                throw new ArgumentNullException("builder");
-            string prefix = (path ?? "signalr").Trim('~', '/');
-            if (prefix.Length == 0)
-                throw new ArgumentException("The hubs need a path.", "path");
-
             RouteCollection routes = RouteTable.Routes;
             lock (mapLock)
             {
                 if (routes[RouteName] == null)
-                    routes.Add(RouteName, new Route(prefix + "/{hub}/{action}", new HubRouteHandler()));
+                    routes.Add(RouteName, new Route("signalr/{hub}/{action}", new HubRouteHandler()));
             }
             return builder;
         }
