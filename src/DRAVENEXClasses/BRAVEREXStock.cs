@@ -81,7 +81,7 @@ namespace TraderUI
                 try
                 {
                     if (Price != 0)
-                        return (double)Math.Round(DayOpen - Last, 4);
+                        return (double)Math.Round(Change / Price, 4);
                     else
                         return (double)Math.Round(0m, 4);
                 }
@@ -214,6 +214,7 @@ namespace TraderUI
             MarketWatchClient MarketWatch = new MarketWatchClient();
             MarketWatchDC[] Watch = null;
             Watch = MarketWatch.GetMarketWatch();
+            MarketWatch.Close();
             if (Watch != null && Watch.Length > 0)
             {
                 foreach (MarketWatchDC stock in Watch)
@@ -254,6 +255,7 @@ namespace TraderUI
             MarketWatchDC Watch = null;
 
             Watch = MarketWatch.GetStockByID(id);
+            MarketWatch.Close();
 
             if (Watch != null)
             {

@@ -59,18 +59,20 @@ namespace TraderUI
                                 LoggedInUsers.Remove(HttpContext.Current.Session.SessionID + "_" + userName);
                             }
                         }
+
+                        loginSvc.Close();
+                        HttpContext.Current.Session.Clear();
+                        HttpContext.Current.Session.Abandon();
+                        System.Web.Security.FormsAuthentication.SignOut();
+                        System.Web.Security.FormsAuthentication.RedirectToLoginPage();
+                        return;
                     }
                 }
-
-                HttpContext.Current.Session.Clear();
-                HttpContext.Current.Session.Abandon();
-                System.Web.Security.FormsAuthentication.SignOut();
-                System.Web.Security.FormsAuthentication.RedirectToLoginPage();
 
                 lock (LoggedInUsers)
                 {
                     Dictionary<string, bool> li = LoggedInUsers;
-                    var olist = li.Where(u => u.Key.Contains(userName)).ToDictionary(x => x.Key, x => x.Value);
+                    var olist = li.Where(u => u.Key.EndsWith("_" + userName)).ToDictionary(x => x.Key, x => x.Value);
                     if (olist != null && olist.Count > 0)
                     {
                         foreach (KeyValuePair<string, bool> kvp in olist)
@@ -86,6 +88,7 @@ namespace TraderUI
                 Session["LoginData"] = userDataBL;
 
                 userDataBL = loginSvc.GetUserDataDetail(userName);
+                loginSvc.Close();
                 Session["LoginDataDetail"] = userDataBL;
             }
         }
@@ -145,6 +148,7 @@ namespace TraderUI
                     userId = loginData.UserId;
                     loginClient.SaveLogoutData2(userId, session.SessionID, "Session End", null);
                 }
+                loginClient.Close();
 
                 session.Clear();
                 session.Abandon();
@@ -214,7 +218,7 @@ namespace TraderUI
                 {
                     //If the LoggedInUsers has entry for this user and their value is false 
                     //because login was from another place, then redirect to login
-                    var userKeys = LoggedInUsers.Keys.Where(x => x.IndexOf(HttpContext.Current.User.Identity.Name.ToUpper()) >= 0);
+                    var userKeys = LoggedInUsers.Keys.Where(x => x.EndsWith("_" + HttpContext.Current.User.Identity.Name.ToUpper()));
                     var userKeyValue = LoggedInUsers.Where(k => userKeys.Contains(k.Key) && k.Value == true).ToList();
                     if (userKeyValue == null || userKeyValue.Count == 0)
                     {
@@ -280,6 +284,7 @@ namespace TraderUI
                 user = null;
             }
             string outCode = log.LogException(user, exMessage, exStackTrace, exSource, exInnerException).ToString();
+            log.Close();
             Server.ClearError();
             Response.Clear();
             Response.Redirect("~/CustomErrors.aspx?Code=" + outCode + "&Message=" + Server.UrlEncode(exMessage));

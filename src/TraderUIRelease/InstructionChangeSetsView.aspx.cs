@@ -29,7 +29,7 @@ namespace TraderUI
                 {
                     string instructionId = Request.QueryString["InstructionId"];
                     hiddenChangeSetsId.Value = instructionId;
-                    this.lblHedr.Text = "Instruction Id: " + instructionId + " Change Sets";
+                    this.lblHedr.Text = "Instruction Id: " + Server.HtmlEncode(instructionId) + " Change Sets";
                 }
                 catch (Exception)
                 {
@@ -42,6 +42,7 @@ namespace TraderUI
             string instructionId = hiddenChangeSetsId.Value;
             ITradeHistorySvcClient Svc = new ITradeHistorySvcClient();
             ChangeSetsDC[] lst = Svc.GetInstructionChangeSetsForTraderUI(instructionId);
+            Svc.Close();
             if (lst != null)
             {
                 this.lsvInstChangeSets.DataSource = lst;

@@ -114,7 +114,7 @@ namespace TraderUI
                     e.Authenticated = false;
                     lblCustomErrorMessage.Text = "Invalid user name or password!";
                 }
-
+                loginClient.Close();
             }
             catch (Exception ex)
             {
@@ -163,12 +163,13 @@ namespace TraderUI
             Session["LoginData"] = loginData;
             // retrieve login details and store..
             loginData = loginClient.GetUserDataDetail(userName);
+            loginClient.Close();
             Session["LoginDataDetail"] = loginData;
 
             lock (Global.LoggedInUsers)
             {
                 Dictionary<string, bool> li = Global.LoggedInUsers;
-                var olist = li.Where(u => u.Key.Contains(userName)).ToDictionary(x => x.Key, x => x.Value);
+                var olist = li.Where(u => u.Key.EndsWith("_" + userName)).ToDictionary(x => x.Key, x => x.Value);
                 if (olist != null && olist.Count > 0)
                 {
                     foreach (KeyValuePair<string, bool> kvp in olist)
@@ -198,6 +199,7 @@ namespace TraderUI
                     Guid userId = userData.UserId;
                     LoginDataServiceClient loginClient = new LoginDataServiceClient();
                     bool isForcedLogout = loginClient.IsForcedLogout(userId);
+                    loginClient.Close();
                     if (isForcedLogout == true)
                     {
                         lblCustomErrorMessage.Text = "You were forced logout earlier. Please reset that and retry!";

@@ -81,6 +81,15 @@ namespace TraderUI.Tests
             Assert.Contains(none, html);
         }
 
+        [Theory]
+        [InlineData("InstructionChangeSetsView.aspx?InstructionId=", "Instruction Id: ")]
+        [InlineData("OrderChangesetsView.aspx?OrderId=", "Order Id: ")]
+        public void ChangeSetsHeadingShowsTheIdAsText(string page, string heading)
+        {
+            string html = SignedIn().Get(page + "A%26B%3C1");
+            Assert.Contains(heading + "A&amp;B&lt;1 Change Sets", html);
+        }
+
         [Fact]
         public void InstructionLinksLeadToItsOrdersAndAnOrdersLinksToItsTradesAndIssues()
         {
@@ -128,6 +137,10 @@ namespace TraderUI.Tests
             Assert.Equal("Hawassa", field("Delivery"));
             Assert.Equal(2023, field("ProductionYear"));
             Assert.Equal("Morning Session", field("SessionName"));
+
+            // as the page's script asks for it: a page method of the page that holds the control
+            string json = SignedIn().PostJson("OrdersHistoryView.aspx/GetOrderDetails", "{\"Id\":\"33333333-0000-0000-0000-000000000001\"}");
+            Assert.Contains("\"OrderIDNo\":\"OR-2001\"", json);
         }
 
         [Fact]

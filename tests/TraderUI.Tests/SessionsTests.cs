@@ -31,6 +31,33 @@ namespace TraderUI.Tests
         }
 
         [Fact]
+        public void AUserWhoseNameIsPartOfAnothersLeavesTheOtherSignedIn()
+        {
+            string data = File.ReadAllText(site.DataFile);
+            File.WriteAllText(site.DataFile, data.Replace("<Users>", "<Users><User Id=\"11111111-0000-0000-0000-000000000009\" UserName=\"trader\" Password=\"Plain999\" IsActive=\"true\" />"));
+            try
+            {
+                var first = site.NewClient();
+                first.SignIn("trader1", "Secret123");
+                var second = site.NewClient();
+                second.SignIn("trader", "Plain999");
+                first.Get("Dashboard.aspx");
+                Assert.EndsWith("/Dashboard.aspx", first.Url.AbsolutePath);
+
+                // the shorter name's session expires; its next request takes up a new one
+                NewSession(second);
+                second.Get("Dashboard.aspx");
+                Assert.EndsWith("/Dashboard.aspx", second.Url.AbsolutePath);
+                first.Get("Dashboard.aspx");
+                Assert.EndsWith("/Dashboard.aspx", first.Url.AbsolutePath);
+            }
+            finally
+            {
+                File.WriteAllText(site.DataFile, data);
+            }
+        }
+
+        [Fact]
         public void UserSessionsListsASessionAndForcesItOut()
         {
             var rep = site.NewClient();
@@ -69,6 +96,31 @@ namespace TraderUI.Tests
             }
             Assert.EndsWith("/Login.aspx", rep.Url.AbsolutePath);
             Assert.Contains("You are being logged out forcibly. Please contact an IT administrator.", html);
+        }
+
+        [Fact]
+        public void ExpiredSessionsTickSaysSoAndAForcedOutUsersNewSessionGoesToLogin()
+        {
+            var rep = site.NewClient();
+            rep.SignIn("rep1", "RepPass456");
+            NewSession(rep);
+            string html = rep.PostBack(new Dictionary<string, string>(), "ctl00$ctrlSessionTimeout$TimerSessionTimeout");
+            Assert.EndsWith("/Login.aspx", rep.Url.AbsolutePath);
+            Assert.Contains("Your session has been timed out.", html);
+
+            rep.SignIn("rep1", "RepPass456");
+            string data = File.ReadAllText(site.DataFile);
+            File.WriteAllText(site.DataFile, Regex.Replace(data, "(UserName=\"rep1\"[^>]*ForcedLogout=\")false\"", "$1true\""));
+            try
+            {
+                NewSession(rep);
+                rep.Get("Dashboard.aspx");
+            }
+            finally
+            {
+                File.WriteAllText(site.DataFile, data);
+            }
+            Assert.EndsWith("/Login.aspx", rep.Url.AbsolutePath);
         }
 
         [Fact]
@@ -119,6 +171,12 @@ namespace TraderUI.Tests
             html = browser.Get(System.Net.WebUtility.HtmlDecode(link));
             Assert.EndsWith("/Dashboard.aspx", browser.Url.AbsolutePath);
             Assert.Matches("Mobile view \\| <a href=\"[^\"]*\">Switch to Desktop</a>", html);
+        }
+
+        // As when the server has let the session expire: the browser still sends its old session cookie.
+        private static void NewSession(WebFormsClient client)
+        {
+            client.Cookies.SetCookies(client.Url, "ASP.NET_SessionId=" + Guid.NewGuid().ToString("N").Substring(0, 24) + "; path=/");
         }
     }
 }

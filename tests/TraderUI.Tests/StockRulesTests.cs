@@ -15,6 +15,7 @@ namespace TraderUI.Tests
             stock.Price = 1620m;
             Assert.Equal(1500m, stock.DayOpen);
             Assert.Equal(120m, stock.Change);
+            Assert.Equal(0.0741, stock.PercentChange);
         }
     }
 }

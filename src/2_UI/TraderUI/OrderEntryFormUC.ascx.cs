@@ -16,6 +16,7 @@ namespace TraderUI
                 var client = new SessionServiceClient();
 
                 bool bMarketStatus = client.IsMarketOpen();
+                client.Close();
 
                 if (!bMarketStatus)
                 {

@@ -48,6 +48,7 @@ namespace TraderUI.User_Controls
                 if (startDate != null && endDate != null && Convert.ToDateTime(startDate) <= Convert.ToDateTime(endDate)
                     && Convert.ToDateTime(startDate) <= DateTime.Today && Convert.ToDateTime(endDate) <= DateTime.Today)                {
                     TradeHistoryServiceRef.InstructionDC[] result = client.GetUserInstructionHistoryByDateStatusSession(userId,null,startDate, endDate, instructionStatus,maxRecords);
+                    client.Close();
                     
                     lsvInstructionHistorysView.DataSource = result;
                     lsvInstructionHistorysView.DataBind();

@@ -27,7 +27,7 @@ namespace TraderUI
                     hiddenChangeSetsId.Value = orderChangeSetsId;
 
                     // Display the OrderId in the page heading ...
-                    lblHedr.Text = "Order Id: " + orderChangeSetsId  + " Change Sets";                   
+                    lblHedr.Text = "Order Id: " + Server.HtmlEncode(orderChangeSetsId)  + " Change Sets";                   
 
                 }
                 catch (Exception)
@@ -44,6 +44,7 @@ namespace TraderUI
 
             ITradeHistorySvcClient iTradeHistorySvcClient = new ITradeHistorySvcClient();
             ChangeSetsDC[] orderChangeSets = iTradeHistorySvcClient.GetOrderChangeSetsForTraderUI(orderChangeSetsId);
+            iTradeHistorySvcClient.Close();
 
             if (orderChangeSets != null)
             {

@@ -21,5 +21,12 @@ namespace TraderUI
       
         }
 
+        // page methods are only reached on a page, so the order details of TradeHistoryViewUC are served here
+        [System.Web.Services.WebMethod]
+        public static object GetOrderDetails(Guid Id)
+        {
+            return TraderUI.User_Controls.TradeHistoryViewUC.GetOrderDetails(Id);
+        }
+
     }
 }

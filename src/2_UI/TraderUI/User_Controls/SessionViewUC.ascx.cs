@@ -35,6 +35,7 @@ namespace TraderUI.User_Controls
             byte dayNumber;
             byte.TryParse(drpCurrentDay.SelectedIndex.ToString(), out dayNumber);  //trade day number
             var gridData = client.GetSessionTemplateByDaySvc(dayNumber);
+            client.Close();
 
             grdTemplateView.DataSource = gridData;
             grdTemplateView.DataBind();
@@ -55,6 +56,7 @@ namespace TraderUI.User_Controls
                 var client = new SessionServiceClient();
                 lblTradeDateHolder.Text = "";
                 var gridData = client.GetCurrentSessionViewSvc();
+                client.Close();
                 grdSessionView.DataSource = gridData;
 
                 try

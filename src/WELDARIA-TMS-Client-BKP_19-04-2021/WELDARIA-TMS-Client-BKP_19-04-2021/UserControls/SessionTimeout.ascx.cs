@@ -100,6 +100,16 @@ namespace TraderUI.User_Controls
                 // checks whether current user logged
                 if (HttpContext.Current.Session != null)
                 {
+                    // asks the login service before taking the lock, so that a slow answer holds up no other user
+                    Boolean isForcedLogout = false;
+                    TraderUI.LoginServiceReference.UserLoginBL userSession = (TraderUI.LoginServiceReference.UserLoginBL)Session["LoginData"];
+                    if (userSession != null)
+                    {
+                        TraderUI.LoginServiceReference.LoginDataServiceClient client = new TraderUI.LoginServiceReference.LoginDataServiceClient();
+                        isForcedLogout = client.IsForcedLogout(userSession.UserId);
+                        client.Close();
+                    }
+
                     bool lockTaken = false;
                     try
                     {
@@ -108,14 +118,7 @@ namespace TraderUI.User_Controls
                         if (hasKey)
                         {
                             isUserLoggedIn = Global.LoggedInUsers[HttpContext.Current.Session.SessionID + "_" + empSeq];
-
-                            TraderUI.LoginServiceReference.LoginDataServiceClient client = new TraderUI.LoginServiceReference.LoginDataServiceClient();
-                            TraderUI.LoginServiceReference.UserLoginBL userSession = (TraderUI.LoginServiceReference.UserLoginBL)Session["LoginData"];
-                            if (userSession != null)
-                            {
-                                Boolean isForcedLogout = client.IsForcedLogout(userSession.UserId);
-                                isUserLoggedIn = isUserLoggedIn && !isForcedLogout;
-                            }
+                            isUserLoggedIn = isUserLoggedIn && !isForcedLogout;
                         }
 
                         if (!isUserLoggedIn)

@@ -24,6 +24,7 @@ namespace TraderUI.User_Controls
             {
                 TradeHistoryServiceRef.ITradeHistorySvcClient client = new TradeHistoryServiceRef.ITradeHistorySvcClient();
                 TradeHistoryServiceRef.OrderDC[] result = client.GetTradeList(guidId);
+                client.Close();
                 if (result != null)
                 {
                     lsvOrderDetails.DataSource = result;
@@ -40,6 +41,7 @@ namespace TraderUI.User_Controls
             {
                 TradeHistoryServiceRef.ITradeHistorySvcClient client = new TradeHistoryServiceRef.ITradeHistorySvcClient();
                 TradeHistoryServiceRef.TradeIssueDC[] result = client.GetTradeIssuesByTradeGuid(guidId);
+                client.Close();
                 if (result != null)
                 {
                     lsvIssues.DataSource = result;

@@ -17,6 +17,7 @@ namespace TraderUI.User_Controls
         {
             TradeHistoryServiceRef.ITradeHistorySvcClient client = new TradeHistoryServiceRef.ITradeHistorySvcClient();
             TradeHistoryServiceRef.OrderDC op= client.GetTrade(Id);
+            client.Close();
             var result = new
             {
                 BuyOrSell = op.BuyOrSell,
