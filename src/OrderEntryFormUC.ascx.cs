@@ -23,13 +23,13 @@ namespace TraderUI
                     
                 }
 
-                UserLoginBL Login = (UserLoginBL)Session["LoginData"];
+                UserLoginBL loginData = (UserLoginBL)Session["LoginData"];
                 
-                if (Login != null)
+                if (loginData != null)
                 { 
                 string pageURL = Request.Url.AbsoluteUri;
     
-                    if ((Login.UserTypeId == 2) && (pageURL.ToLower().Contains("oddlottrader.aspx")))
+                    if ((loginData.UserTypeId == 2) && (pageURL.ToLower().Contains("oddlottrader.aspx")))
                     {
                         
                     }

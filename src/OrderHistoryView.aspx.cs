@@ -22,10 +22,10 @@ namespace TraderUI
                 try
                 {
 
-                    string _ibNo = Request.QueryString["OrderId"];
+                    string orderId = Request.QueryString["OrderId"];
 
                     // save the OrderId to a hidden field
-                    hiddnIbNo.Value= _ibNo;
+                    hiddnIbNo.Value= orderId;
                 }
                 catch (Exception)
                 { 
@@ -37,10 +37,10 @@ namespace TraderUI
 
         protected void lsvOrderChangeHistorys_Load(object sender, EventArgs e)
         {
-            string _ibNo = hiddnIbNo.Value;
+            string orderId = hiddnIbNo.Value;
 
             ITradeHistorySvcClient iTradeHistorySvcClient = new ITradeHistorySvcClient();
-            OrderHistroyDC[] orderHistory = iTradeHistorySvcClient.GetOrderChangeSetHistoryByOrderId(_ibNo);
+            OrderHistroyDC[] orderHistory = iTradeHistorySvcClient.GetOrderChangeSetHistoryByOrderId(orderId);
 
             if (orderHistory != null)
             {

@@ -27,22 +27,22 @@ namespace TraderUI
             string cust = hiddenUserId.Value;
             string rep = hiddenRepGuid.Value;
             string member = hiddnIbNo.Value;            
-            string assigStt = dropdnStatusFilter.SelectedValue;
+            string assignmentStatus = dropdnStatusFilter.SelectedValue;
 
             Guid? searchCustomerId = null;
             Guid? searchRepresentativeMemberId = null;
-            Guid? searchCustomerSegmentTypeId = null;
+            Guid? searchMemberId = null;
 
-            int searchOrderStatus = 1;  // default is Active
+            int searchAssignmentStatus = 1;  // default is Active
 
-            if (!string.IsNullOrWhiteSpace(assigStt))
+            if (!string.IsNullOrWhiteSpace(assignmentStatus))
             {
-                searchOrderStatus = Convert.ToInt32(assigStt);
+                searchAssignmentStatus = Convert.ToInt32(assignmentStatus);
             }
 
             if (!string.IsNullOrWhiteSpace(member))
             {
-                searchCustomerSegmentTypeId = new Guid(member);
+                searchMemberId = new Guid(member);
                 
             }
 
@@ -62,21 +62,21 @@ namespace TraderUI
             
             if (((loginData.UserTypeId == 1) || (loginData.UserTypeId == 4)) && (searchCustomerId == null) && (searchRepresentativeMemberId == null))
             {
-                RepClientAssignmentDataSvc[] repClientAssignments = iTradeHistorySvcClient.GetRepClientAssignmentByUserNStatusUserType(loginData.UserId, loginData.UserTypeId, searchOrderStatus); 
+                RepClientAssignmentDataSvc[] repClientAssignments = iTradeHistorySvcClient.GetRepClientAssignmentByUserNStatusUserType(loginData.UserId, loginData.UserTypeId, searchAssignmentStatus); 
 
                 lsvRepClientView.DataSource = repClientAssignments;
                 lsvRepClientView.DataBind();
             }
-            else if (((loginData.UserTypeId == 2) || (loginData.UserTypeId == 3)) && (searchCustomerSegmentTypeId == null))
+            else if (((loginData.UserTypeId == 2) || (loginData.UserTypeId == 3)) && (searchMemberId == null))
             {
-                RepClientAssignmentDataSvc[] repClientAssignments = iTradeHistorySvcClient.GetRepClientAssignmentByUserNStatusUserType(loginData.UserId, loginData.UserTypeId, searchOrderStatus);
+                RepClientAssignmentDataSvc[] repClientAssignments = iTradeHistorySvcClient.GetRepClientAssignmentByUserNStatusUserType(loginData.UserId, loginData.UserTypeId, searchAssignmentStatus);
 
                 lsvRepClientView.DataSource = repClientAssignments;
                 lsvRepClientView.DataBind();
             }
             else 
             {
-                RepClientAssignmentDataSvc[] repClientAssignments = iTradeHistorySvcClient.GetRepClientAssignmentByMemberRepClient(searchCustomerSegmentTypeId, searchRepresentativeMemberId, searchCustomerId, searchOrderStatus, loginData.UserTypeId);
+                RepClientAssignmentDataSvc[] repClientAssignments = iTradeHistorySvcClient.GetRepClientAssignmentByMemberRepClient(searchMemberId, searchRepresentativeMemberId, searchCustomerId, searchAssignmentStatus, loginData.UserTypeId);
                 lsvRepClientView.DataSource = repClientAssignments;
                 lsvRepClientView.DataBind();
             }
@@ -95,14 +95,14 @@ namespace TraderUI
             string cust = hiddenUserId.Value;
             string rep = hiddenRepGuid.Value;
             string member = hiddnIbNo.Value;            
-            string assigStt = dropdnStatusFilter.SelectedValue;
+            string assignmentStatus = dropdnStatusFilter.SelectedValue;
 
             
             // get the repclientassociationId and the updated by
             LinkButton l = sender as LinkButton;
             Guid removeRepClientId = new Guid(l.CommandArgument);
             UserLoginBL loginData = HttpContext.Current.Session["LoginData"] as LoginServiceReference.UserLoginBL;
-            Guid customerId = loginData.UserId;
+            Guid removedBy = loginData.UserId;
          
 
             // service should return false if not successful
@@ -110,20 +110,20 @@ namespace TraderUI
 
             // service method 1
             ITradeHistorySvcClient iTradeHistorySvcClient = new ITradeHistorySvcClient();
-            bool isSucessfulOperation = iTradeHistorySvcClient.RemoveRepClientAssignment(removeRepClientId, customerId);
+            bool isSucessfulOperation = iTradeHistorySvcClient.RemoveRepClientAssignment(removeRepClientId, removedBy);
 
             // 2.  manipulate the search, with the given parameters on the screen
             Guid? searchCustomerId = null;
             Guid? searchRepresentativeMemberId = null;
-            Guid? searchCustomerSegmentTypeId = null;
-            int searchOrderStatus = 1;  // default is Active
-            if (!string.IsNullOrWhiteSpace(assigStt))
+            Guid? searchMemberId = null;
+            int searchAssignmentStatus = 1;  // default is Active
+            if (!string.IsNullOrWhiteSpace(assignmentStatus))
             {
-                searchOrderStatus = Convert.ToInt32(assigStt);
+                searchAssignmentStatus = Convert.ToInt32(assignmentStatus);
             }
             if (!string.IsNullOrWhiteSpace(member))
             {
-                searchCustomerSegmentTypeId = new Guid(member);
+                searchMemberId = new Guid(member);
 
             }
             if (!string.IsNullOrWhiteSpace(rep))
@@ -142,21 +142,21 @@ namespace TraderUI
 
             if (((loginData.UserTypeId == 1) || (loginData.UserTypeId == 4)) && (searchCustomerId == null) && (searchRepresentativeMemberId == null))
             {
-                RepClientAssignmentDataSvc[] repClientAssignments = iTradeHistorySvcClient.GetRepClientAssignmentByUserNStatusUserType(loginData.UserId, loginData.UserTypeId, searchOrderStatus);
+                RepClientAssignmentDataSvc[] repClientAssignments = iTradeHistorySvcClient.GetRepClientAssignmentByUserNStatusUserType(loginData.UserId, loginData.UserTypeId, searchAssignmentStatus);
 
                 lsvRepClientView.DataSource = repClientAssignments;
                 lsvRepClientView.DataBind();
             }
-            else if (((loginData.UserTypeId == 2) || (loginData.UserTypeId == 3)) && (searchCustomerSegmentTypeId == null))
+            else if (((loginData.UserTypeId == 2) || (loginData.UserTypeId == 3)) && (searchMemberId == null))
             {
-                RepClientAssignmentDataSvc[] repClientAssignments = iTradeHistorySvcClient.GetRepClientAssignmentByUserNStatusUserType(loginData.UserId, loginData.UserTypeId, searchOrderStatus);
+                RepClientAssignmentDataSvc[] repClientAssignments = iTradeHistorySvcClient.GetRepClientAssignmentByUserNStatusUserType(loginData.UserId, loginData.UserTypeId, searchAssignmentStatus);
 
                 lsvRepClientView.DataSource = repClientAssignments;
                 lsvRepClientView.DataBind();
             }
             else
             {
-                RepClientAssignmentDataSvc[] repClientAssignments = iTradeHistorySvcClient.GetRepClientAssignmentByMemberRepClient(searchCustomerSegmentTypeId, searchRepresentativeMemberId, searchCustomerId, searchOrderStatus, loginData.UserTypeId);
+                RepClientAssignmentDataSvc[] repClientAssignments = iTradeHistorySvcClient.GetRepClientAssignmentByMemberRepClient(searchMemberId, searchRepresentativeMemberId, searchCustomerId, searchAssignmentStatus, loginData.UserTypeId);
                 lsvRepClientView.DataSource = repClientAssignments;
                 lsvRepClientView.DataBind();
             }

@@ -38,7 +38,7 @@ namespace TraderUI.User_Controls
                 // cookieString.IndexOf("ASP.NET_SessionId") >= 0 => "if Cookies enabled"
                 if (cookieString != null && cookieString.IndexOf("ASP.NET_SessionId") >= 0)
                 {
-                    string empSeq = HttpContext.Current.User.Identity.Name.Remove(0, HttpContext.Current.User.Identity.Name.LastIndexOf("\\") + 1).ToUpper();
+                    string userName = HttpContext.Current.User.Identity.Name.Remove(0, HttpContext.Current.User.Identity.Name.LastIndexOf("\\") + 1).ToUpper();
    
                     // clear user identity
                     System.Web.Security.FormsAuthentication.SignOut();
@@ -49,9 +49,9 @@ namespace TraderUI.User_Controls
                     try
                     {
                         Monitor.Enter(Global.LoggedInUsers, ref lockTaken);
-                        bool hasKey = Global.LoggedInUsers.ContainsKey(HttpContext.Current.Session.SessionID + "_" + empSeq);
+                        bool hasKey = Global.LoggedInUsers.ContainsKey(HttpContext.Current.Session.SessionID + "_" + userName);
                         if (hasKey)
-                            Global.LoggedInUsers.Remove(HttpContext.Current.Session.SessionID + "_" + empSeq);
+                            Global.LoggedInUsers.Remove(HttpContext.Current.Session.SessionID + "_" + userName);
                     }
                     finally
                     {
@@ -94,7 +94,7 @@ namespace TraderUI.User_Controls
         {
             if (HttpContext.Current.User != null && HttpContext.Current.User.Identity != null && HttpContext.Current.User.Identity.IsAuthenticated)
             {
-                string empSeq = HttpContext.Current.User.Identity.Name.Remove(0, HttpContext.Current.User.Identity.Name.LastIndexOf("\\") + 1).ToUpper();
+                string userName = HttpContext.Current.User.Identity.Name.Remove(0, HttpContext.Current.User.Identity.Name.LastIndexOf("\\") + 1).ToUpper();
                 bool isUserLoggedIn = false;
 
                 // checks whether current user logged
@@ -114,10 +114,10 @@ namespace TraderUI.User_Controls
                     try
                     {
                         Monitor.Enter(Global.LoggedInUsers, ref lockTaken);
-                        bool hasKey = Global.LoggedInUsers.ContainsKey(HttpContext.Current.Session.SessionID + "_" + empSeq);
+                        bool hasKey = Global.LoggedInUsers.ContainsKey(HttpContext.Current.Session.SessionID + "_" + userName);
                         if (hasKey)
                         {
-                            isUserLoggedIn = Global.LoggedInUsers[HttpContext.Current.Session.SessionID + "_" + empSeq];
+                            isUserLoggedIn = Global.LoggedInUsers[HttpContext.Current.Session.SessionID + "_" + userName];
                             isUserLoggedIn = isUserLoggedIn && !isForcedLogout;
                         }
 
@@ -128,7 +128,7 @@ namespace TraderUI.User_Controls
                             Session["LoginData"] = null;
                             Session["LoginDataDetail"] = null;
                             if (hasKey)
-                                Global.LoggedInUsers.Remove(HttpContext.Current.Session.SessionID + "_" + empSeq);
+                                Global.LoggedInUsers.Remove(HttpContext.Current.Session.SessionID + "_" + userName);
                             HttpContext.Current.Session.Clear();
 
                             Session["Message"] = "You are being logged out forcibly. Please contact an IT administrator.";

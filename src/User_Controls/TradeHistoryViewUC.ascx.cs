@@ -16,32 +16,32 @@ namespace TraderUI.User_Controls
         public static object GetOrderDetails(Guid Id)
         {
             TradeHistoryServiceRef.ITradeHistorySvcClient client = new TradeHistoryServiceRef.ITradeHistorySvcClient();
-            TradeHistoryServiceRef.OrderDC op= client.GetTrade(Id);
+            TradeHistoryServiceRef.OrderDC order = client.GetTrade(Id);
             client.Close();
             var result = new
             {
-                BuyOrSell = op.BuyOrSell,
-                ClientIDNo = op.ClientIDNo,
-                Delivery = op.Delivery,
-                ExcutedPrice = op.ExcutedPrice,
-                FillTypeName = op.FillTypeName,
-                Id = op.Id,
-                MemberIDNo = op.MemberIDNo,
-                OrderIDNo = op.OrderIDNo,
-                OrderType = op.OrderType,
-                OrderValidityDate = op.OrderValidityDate,
-                OrderValidityName = op.OrderValidityName,
-                Price = op.Price,
-                ProductionYear = op.ProductionYear,
-                Quantity = op.Quantity,
-                ReceivedTimeStamp = op.ReceivedTimeStamp,
-                RepIDNo = op.RepIDNo,
-                SessionName = op.SessionName,
-                Status = op.Status,
-                SubmitedTimStamp = op.SubmitedTimStamp,
-                Symbol = op.Symbol,
-                Time = op.Time,
-                TradingCenterName = op.TradingCenterName,
+                BuyOrSell = order.BuyOrSell,
+                ClientIDNo = order.ClientIDNo,
+                Delivery = order.Delivery,
+                ExcutedPrice = order.ExcutedPrice,
+                FillTypeName = order.FillTypeName,
+                Id = order.Id,
+                MemberIDNo = order.MemberIDNo,
+                OrderIDNo = order.OrderIDNo,
+                OrderType = order.OrderType,
+                OrderValidityDate = order.OrderValidityDate,
+                OrderValidityName = order.OrderValidityName,
+                Price = order.Price,
+                ProductionYear = order.ProductionYear,
+                Quantity = order.Quantity,
+                ReceivedTimeStamp = order.ReceivedTimeStamp,
+                RepIDNo = order.RepIDNo,
+                SessionName = order.SessionName,
+                Status = order.Status,
+                SubmitedTimStamp = order.SubmitedTimStamp,
+                Symbol = order.Symbol,
+                Time = order.Time,
+                TradingCenterName = order.TradingCenterName,
                                
             };
             
