@@ -212,8 +212,7 @@ namespace TraderUI
         {
             var marketData = new List<BRAVEREXStock>();
             MarketWatchClient MarketWatch = new MarketWatchClient();
-            MarketWatchDC[] Watch = null;
-            Watch = MarketWatch.GetMarketWatch();
+            MarketWatchDC[] Watch = MarketWatch.GetMarketWatch();
             MarketWatch.Close();
             if (Watch != null && Watch.Length > 0)
             {
@@ -252,9 +251,7 @@ namespace TraderUI
             BRAVEREXStock marketDatum = null;
 
             MarketWatchClient MarketWatch = new MarketWatchClient();
-            MarketWatchDC Watch = null;
-
-            Watch = MarketWatch.GetStockByID(id);
+            MarketWatchDC Watch = MarketWatch.GetStockByID(id);
             MarketWatch.Close();
 
             if (Watch != null)

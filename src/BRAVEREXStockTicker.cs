@@ -80,9 +80,7 @@ namespace TraderUI
             Clients = clients;
             stocks.Clear();
 
-            var marketData = new List<BRAVEREXStock>();
-           
-            marketData = new BRAVEREXStock().GetData();
+            var marketData = new BRAVEREXStock().GetData();
 
             marketData.ForEach(stock => stocks.TryAdd(stock.ID, stock));
             
@@ -114,19 +112,16 @@ namespace TraderUI
         /// <param name="state">The state object.</param>
         private void UpdateStockPrices(object state)
         {
-            var marketData = new List<BRAVEREXStock>();
-
-            marketData = new BRAVEREXStock().GetData();
+            var marketData = new BRAVEREXStock().GetData();
             
             // This function must return quickly as it is called from a timer.
             updatingStockPrices = true;
             
             foreach (var stock in marketData)
             {
-                bool exist = false;
                 //check for existence
-                BRAVEREXStock findStock = null;
-                exist = stocks.TryGetValue(stock.ID, out findStock);
+                BRAVEREXStock findStock;
+                bool exist = stocks.TryGetValue(stock.ID, out findStock);
                 
                 if (exist && findStock != null)
                 {
@@ -137,15 +132,11 @@ namespace TraderUI
                 }
                 else
                 {
-                    findStock = null;
                     if (stocks.TryAdd(stock.ID, stock))
                     {
                         BroadcastStockPriceNew(stock);
                     }
                 }
-                
-                findStock = null;
-                
             }
 
             foreach (var keystock in stocks.Keys)
@@ -178,8 +169,7 @@ namespace TraderUI
         /// <param name="stock">The stock.</param>
         private bool TryUpdateStockPrice(BRAVEREXStock stock)
         {
-            BRAVEREXStock marketDatum = new BRAVEREXStock();
-            marketDatum = marketDatum.GetDataByStockID(stock.ID);
+            BRAVEREXStock marketDatum = new BRAVEREXStock().GetDataByStockID(stock.ID);
 
             if (marketDatum == null)
                 return false;
@@ -201,8 +191,7 @@ namespace TraderUI
         /// <param name="stock">The stock.</param>
         private bool TryUpdateStockPriceModified(BRAVEREXStock stock)
         {
-            BRAVEREXStock marketDatum = new BRAVEREXStock();
-            marketDatum = marketDatum.GetDataByStockID(stock.ID);
+            BRAVEREXStock marketDatum = new BRAVEREXStock().GetDataByStockID(stock.ID);
 
             if (marketDatum == null)
                 return false;

@@ -71,11 +71,10 @@ namespace TraderUI
 
                 lock (LoggedInUsers)
                 {
-                    Dictionary<string, bool> li = LoggedInUsers;
-                    var olist = li.Where(u => u.Key.EndsWith("_" + userName)).ToDictionary(x => x.Key, x => x.Value);
-                    if (olist != null && olist.Count > 0)
+                    var userSessions = LoggedInUsers.Where(u => u.Key.EndsWith("_" + userName)).ToDictionary(x => x.Key, x => x.Value);
+                    if (userSessions != null && userSessions.Count > 0)
                     {
-                        foreach (KeyValuePair<string, bool> kvp in olist)
+                        foreach (KeyValuePair<string, bool> kvp in userSessions)
                         {
                             LoggedInUsers.Remove(kvp.Key);
                         }
@@ -189,8 +188,8 @@ namespace TraderUI
                 {
                     lock (LoggedInUsers)
                     {
-                        bool Is = LoggedInUsers.ContainsKey(HttpContext.Current.Session.SessionID + "_" + userName);
-                        if (Is)
+                        bool hasKey = LoggedInUsers.ContainsKey(HttpContext.Current.Session.SessionID + "_" + userName);
+                        if (hasKey)
                         {
                             toRedirect = LoggedInUsers[HttpContext.Current.Session.SessionID + "_" + userName];
                         }
@@ -200,7 +199,7 @@ namespace TraderUI
                             System.Web.Security.FormsAuthentication.RedirectToLoginPage();
                             Session["LoginData"] = null;
                             Session["LoginDataDetail"] = null;
-                            if (Is)
+                            if (hasKey)
                                 LoggedInUsers.Remove(HttpContext.Current.Session.SessionID + "_" + userName);
                             HttpContext.Current.Session.Clear();
                         }
@@ -273,7 +272,6 @@ namespace TraderUI
             }
             // to send the error message to db..
             LoginDataServiceClient log = new LoginDataServiceClient();
-            Guid gp = Guid.NewGuid();
             string user = string.Empty;
             try
             {

@@ -53,14 +53,12 @@ namespace TraderUI
                     divMessage.InnerHtml = string.Empty;
                 }
 
-                if (Session["culture"] == null & Session["uiculture"] == null)
+                if (Session["culture"] == null && Session["uiculture"] == null)
                 {
-                    radLoginLanguageChanger.SelectedValue = (null);
-                    radLoginLanguageChanger.SelectedValue = (null);
+                    radLoginLanguageChanger.SelectedValue = null;
                 }
                 else
                 {
-                    radLoginLanguageChanger.SelectedValue = Session["uiculture"].ToString();
                     radLoginLanguageChanger.SelectedValue = Session["uiculture"].ToString();
                 }
                 if (Request.IsAuthenticated)
@@ -124,11 +122,8 @@ namespace TraderUI
 
         private static string GetClientIPAddress(HttpRequest httpRequest)
         {
-            string strFWHeader = string.Empty;
-            string memberIPAddress = string.Empty;
-
-            strFWHeader = httpRequest.ServerVariables["HTTP_X_FORWARDED_FOR"];
-            memberIPAddress = httpRequest.ServerVariables["REMOTE_ADDR"];
+            string strFWHeader = httpRequest.ServerVariables["HTTP_X_FORWARDED_FOR"];
+            string memberIPAddress = httpRequest.ServerVariables["REMOTE_ADDR"];
 
             if ((strFWHeader != null) && (strFWHeader.Trim().Length > 0))
             {
@@ -159,7 +154,7 @@ namespace TraderUI
                             Request.Browser.Version
                         );
 
-            bool updated = loginClient.SaveLoginData(loginData.UserId, Session.SessionID, Session.IsNewSession, userAgentDesc, clientIp, screenResolution);
+            loginClient.SaveLoginData(loginData.UserId, Session.SessionID, Session.IsNewSession, userAgentDesc, clientIp, screenResolution);
             Session["LoginData"] = loginData;
             // retrieve login details and store..
             loginData = loginClient.GetUserDataDetail(userName);
@@ -168,11 +163,10 @@ namespace TraderUI
 
             lock (Global.LoggedInUsers)
             {
-                Dictionary<string, bool> li = Global.LoggedInUsers;
-                var olist = li.Where(u => u.Key.EndsWith("_" + userName)).ToDictionary(x => x.Key, x => x.Value);
-                if (olist != null && olist.Count > 0)
+                var userSessions = Global.LoggedInUsers.Where(u => u.Key.EndsWith("_" + userName)).ToDictionary(x => x.Key, x => x.Value);
+                if (userSessions != null && userSessions.Count > 0)
                 {
-                    foreach (KeyValuePair<string, bool> kvp in olist)
+                    foreach (KeyValuePair<string, bool> kvp in userSessions)
                     {
                         Global.LoggedInUsers[kvp.Key] = false; // All previously logged in sessions of this user will be logged out
                     }
@@ -214,8 +208,8 @@ namespace TraderUI
             if (this.ViewState["LoginErrors"] == null)
                 this.ViewState["LoginErrors"] = 0;
 
-            int loginerr = (int)this.ViewState["LoginErrors"] + 1;
-            this.ViewState["LoginErrors"] = loginerr;
+            int loginErrors = (int)this.ViewState["LoginErrors"] + 1;
+            this.ViewState["LoginErrors"] = loginErrors;
         }
 
         [WebMethod(EnableSession = true)]
@@ -223,8 +217,7 @@ namespace TraderUI
         {
             UserLoginBL loginData = HttpContext.Current.Session["LoginData"] as UserLoginBL;
             JavaScriptSerializer js = new JavaScriptSerializer();
-            string json = js.Serialize(loginData);
-            return json;
+            return js.Serialize(loginData);
 
         }
 
@@ -233,8 +226,7 @@ namespace TraderUI
         {
             UserLoginBL loginData = HttpContext.Current.Session["LoginDataDetail"] as UserLoginBL;
             JavaScriptSerializer js = new JavaScriptSerializer();
-            string json = js.Serialize(loginData);
-            return json;
+            return js.Serialize(loginData);
 
         }
 

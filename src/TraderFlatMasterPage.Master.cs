@@ -31,11 +31,9 @@ namespace TraderUI
                     if (Session["culture"] == null && Session["uiculture"] == null)
                     {
                         radLanguageChanger.SelectedValue = null;
-                        radLanguageChanger.SelectedValue = null;
                     }
                     else
                     {
-                        radLanguageChanger.SelectedValue = Session["uiculture"].ToString();
                         radLanguageChanger.SelectedValue = Session["uiculture"].ToString();
                     }
 
@@ -74,7 +72,7 @@ namespace TraderUI
             if (userloginObj != null)
             {
                 LoginServiceReference.LoginDataServiceClient client = new LoginDataServiceClient();
-                bool isSaved = client.SaveLogoutData2(userloginObj.UserId, Session.SessionID, "Logout", "Logout using the logout button");
+                client.SaveLogoutData2(userloginObj.UserId, Session.SessionID, "Logout", "Logout using the logout button");
             }
             Session.Abandon();
             Session.Clear();

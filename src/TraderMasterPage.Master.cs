@@ -39,11 +39,9 @@ namespace TraderUI
                     if (this.Session["culture"] == null && this.Session["uiculture"] == null)
                     {
                         this.radLanguageChanger.SelectedValue = null;
-                        this.radLanguageChanger.SelectedValue = null;
                     }
                     else
                     {
-                        this.radLanguageChanger.SelectedValue = this.Session["uiculture"].ToString();
                         this.radLanguageChanger.SelectedValue = this.Session["uiculture"].ToString();
                     }
                 }
@@ -74,19 +72,19 @@ namespace TraderUI
         /// event data.</param>
         protected void lnkLogout_Click(object sender, EventArgs e)
         {
-            string name = string.Empty;
+            string sessionKey = string.Empty;
             if (this.Context.User != null && this.Context.User.Identity != null)
-                name = this.Session.SessionID + "_" + this.Context.User.Identity.Name.ToUpper();
+                sessionKey = this.Session.SessionID + "_" + this.Context.User.Identity.Name.ToUpper();
 
-            if(!string.IsNullOrEmpty(name))
-            Global.LoggedInUsers[name] = false;
+            if(!string.IsNullOrEmpty(sessionKey))
+            Global.LoggedInUsers[sessionKey] = false;
 
 
             var login = (UserLoginBL)this.Session["LoginData"];
             if (login != null)
             {
                 var client = new LoginDataServiceClient();
-                bool result = client.SaveLogoutData2(login.UserId, Session.SessionID, "Logout", "Logout using the logout button");
+                client.SaveLogoutData2(login.UserId, Session.SessionID, "Logout", "Logout using the logout button");
             }
 
             this.Session.Abandon();

@@ -23,8 +23,7 @@ namespace TraderUI
         {
             if (!this.IsPostBack)
             {
-                var objLoginData = Session["LoginData"];
-                currentUserLogin = objLoginData as UserLoginBL;
+                currentUserLogin = Session["LoginData"] as UserLoginBL;
                 if (currentUserLogin != null)
                     this.lblUserName.Text = string.Format("{0} ({1})", currentUserLogin.DisplayName, currentUserLogin.UserType);
             }
@@ -34,8 +33,7 @@ namespace TraderUI
         {
             get
             {
-                string userName = currentUserLogin != null ? currentUserLogin.DisplayName : string.Empty;
-                return userName;
+                return currentUserLogin != null ? currentUserLogin.DisplayName : string.Empty;
             }
         }
 

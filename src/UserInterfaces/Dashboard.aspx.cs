@@ -39,9 +39,7 @@ namespace TraderUI.UserInterfaces
         [WebMethod]
         public static string GetServerDate()
         {
-            DateTime s = DateTime.Now;
-            s = s.ToLocalTime();
-            return s.ToString();
+            return DateTime.Now.ToLocalTime().ToString();
         }
 
         #endregion

@@ -26,14 +26,14 @@ namespace TraderUI.User_Controls
                 if (!String.IsNullOrWhiteSpace(hiddenNoRecords.Value))
                     maxRecords = Convert.ToInt32(hiddenNoRecords.Value);
 
-                string empSeq = hiddenUserId.Value;
+                string userIdValue = hiddenUserId.Value;
 
                 Guid? userId = null;
 
                 DateTime? startDate = null;
                 DateTime? endDate = null;
-                if (!String.IsNullOrWhiteSpace(empSeq))
-                    userId = new Guid(empSeq);
+                if (!String.IsNullOrWhiteSpace(userIdValue))
+                    userId = new Guid(userIdValue);
                 
                 if (!String.IsNullOrWhiteSpace(dropInstructionStatus.Text) && Convert.ToInt32(dropInstructionStatus.Text) > 0)
                     instructionStatus = Convert.ToInt32(dropInstructionStatus.Text);
@@ -45,8 +45,8 @@ namespace TraderUI.User_Controls
                     endDate = Convert.ToDateTime(txtEndDate.Text);
 
                 TradeHistoryServiceRef.ITradeHistorySvcClient client = new TradeHistoryServiceRef.ITradeHistorySvcClient();
-                if (startDate != null && endDate != null && Convert.ToDateTime(startDate) <= Convert.ToDateTime(endDate)
-                    && Convert.ToDateTime(startDate) <= DateTime.Today && Convert.ToDateTime(endDate) <= DateTime.Today)                {
+                if (startDate != null && endDate != null && startDate <= endDate
+                    && startDate <= DateTime.Today && endDate <= DateTime.Today)                {
                     TradeHistoryServiceRef.InstructionDC[] result = client.GetUserInstructionHistoryByDateStatusSession(userId,null,startDate, endDate, instructionStatus,maxRecords);
                     client.Close();
                     

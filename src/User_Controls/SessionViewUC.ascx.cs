@@ -13,14 +13,14 @@ namespace TraderUI.User_Controls
         {
             if (!IsPostBack)
             {
-                ToggleButtonsByDayName(drpCurrentDay.SelectedValue.ToString());
+                ToggleButtonsByDayName(drpCurrentDay.SelectedValue);
      
             }
         }
 
         protected void drpCurrentDay_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ToggleButtonsByDayName(drpCurrentDay.SelectedValue.ToString());
+            ToggleButtonsByDayName(drpCurrentDay.SelectedValue);
         }
 
         protected void btnViewSchedule_Click(object sender, EventArgs e)
@@ -31,7 +31,6 @@ namespace TraderUI.User_Controls
             grdTemplateView.Visible = true;
 
             var client = new SessionServiceClient();
-            var dateInfo = DateTime.Now;
             byte dayNumber;
             byte.TryParse(drpCurrentDay.SelectedIndex.ToString(), out dayNumber);  //trade day number
             var gridData = client.GetSessionTemplateByDaySvc(dayNumber);
@@ -49,9 +48,7 @@ namespace TraderUI.User_Controls
             grdTemplateView.Visible = false;
             grdSessionView.Visible = true;
 
-            string dayToBeViewed = DateTime.Now.DayOfWeek.ToString();
-
-            if (dayToBeViewed == drpCurrentDay.SelectedValue)
+            if (nameOfToday == drpCurrentDay.SelectedValue)
             {
                 var client = new SessionServiceClient();
                 lblTradeDateHolder.Text = "";
@@ -77,10 +74,10 @@ namespace TraderUI.User_Controls
                         
         }
 
-        protected void ToggleButtonsByDayName(string _nameOfToday)
+        protected void ToggleButtonsByDayName(string dayName)
         {
             
-            if (String.Compare(this.nameOfToday, _nameOfToday) == 0) //Same day as today, so date can be retrieved
+            if (String.Compare(this.nameOfToday, dayName) == 0) //Same day as today, so date can be retrieved
             {
                 btnViewSession.Enabled = true;
                 btnViewSession.CssClass = "btn btn-info";
@@ -95,7 +92,7 @@ namespace TraderUI.User_Controls
                 btnViewSchedule.CssClass = "btn btn-info";
             }
 
-            if (_nameOfToday == "") //No trade day assigned
+            if (dayName == "") //No trade day assigned
             {
                 btnViewSession.Enabled = false;
                 btnViewSession.CssClass = "btn btn-default";
