@@ -12,7 +12,7 @@ using Xunit;
 namespace TraderUI.Tests
 {
     /// <summary>
-    /// The history, detail and schedule pages (issue 6): the instruction search, the detail pages reached from it,
+    /// The history, detail and schedule pages: the instruction search, the detail pages reached from it,
     /// TradeHistoryViewUC.GetOrderDetails, the session schedule and the remaining flat-master pages.
     /// </summary>
     [Collection("site")]

@@ -16,7 +16,7 @@ using Xunit;
 
 namespace TraderUI.Tests
 {
-    /// <summary>The Dashboard's live market watch (issue 5).</summary>
+    /// <summary>The Dashboard's live market watch.</summary>
     [Collection("site")]
     public class MarketWatchTests
     {
