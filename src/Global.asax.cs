@@ -255,20 +255,20 @@ namespace TraderUI
             string exSource = "";
             string exMessage = "";
             string exStackTrace = "";
-            string exInnerException = string.Empty;
+            string exType = string.Empty;
             if (err.InnerException == null)
             {
                 exSource = err.Source;
                 exMessage = err.Message;
                 exStackTrace = err.StackTrace;
-                exInnerException = err.GetType().ToString();
+                exType = err.GetType().ToString();
             }
             else
             {
                 exSource = err.InnerException.Source;
                 exMessage = err.InnerException.Message;
                 exStackTrace = err.InnerException.StackTrace;
-                exInnerException = err.InnerException.GetType().ToString();
+                exType = err.InnerException.GetType().ToString();
             }
             // to send the error message to db..
             LoginDataServiceClient log = new LoginDataServiceClient();
@@ -281,7 +281,7 @@ namespace TraderUI
             {
                 user = null;
             }
-            string outCode = log.LogException(user, exMessage, exStackTrace, exSource, exInnerException).ToString();
+            string outCode = log.LogException(user, exMessage, exStackTrace, exSource, exType).ToString();
             log.Close();
             Server.ClearError();
             Response.Clear();
