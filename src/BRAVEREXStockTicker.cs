@@ -112,10 +112,25 @@ namespace TraderUI
         /// <param name="state">The state object.</param>
         private void UpdateStockPrices(object state)
         {
-            var marketData = new BRAVEREXStock().GetData();
-            
             // This function must return quickly as it is called from a timer.
-            updatingStockPrices = true;
+            lock (updateStockPricesLock)
+            {
+                if (updatingStockPrices)
+                    return;
+                updatingStockPrices = true;
+            }
+
+            List<BRAVEREXStock> marketData;
+            try
+            {
+                marketData = new BRAVEREXStock().GetData();
+            }
+            catch (Exception)
+            {
+                // the market watch service did not answer: keep the last prices until the next update
+                updatingStockPrices = false;
+                return;
+            }
             
             foreach (var stock in marketData)
             {

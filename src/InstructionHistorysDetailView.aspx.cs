@@ -41,6 +41,7 @@ namespace TraderUI
             string instructionId = hiddnIbNo.Value;
             ITradeHistorySvcClient Svc = new ITradeHistorySvcClient();
             OrderHistroyDC[] lst = Svc.GetInstructionChangeSetHistoryByOrderId(instructionId);
+            Svc.Close();
             if (lst != null)
             {
                 this.lsvInstructionChangeHistorys.DataSource = lst;

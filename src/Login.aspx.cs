@@ -116,6 +116,7 @@ namespace TraderUI
             }
             catch (Exception ex)
             {
+                loginClient.Abort();
                 this.ViewState["LoginException"] = ex;
             }
         }

@@ -66,13 +66,15 @@ namespace TraderUI
 
             // Logout user from session. This will enable another logging attempt of the same user in a different location. 
             if (!string.IsNullOrEmpty(sessionKey))
-                Global.LoggedInUsers[sessionKey] = false;
+                lock (Global.LoggedInUsers)
+                    Global.LoggedInUsers[sessionKey] = false;
 
             UserLoginBL userloginObj = (UserLoginBL)Session["LoginData"];
             if (userloginObj != null)
             {
                 LoginServiceReference.LoginDataServiceClient client = new LoginDataServiceClient();
                 client.SaveLogoutData2(userloginObj.UserId, Session.SessionID, "Logout", "Logout using the logout button");
+                client.Close();
             }
             Session.Abandon();
             Session.Clear();

@@ -77,7 +77,8 @@ namespace TraderUI
                 sessionKey = this.Session.SessionID + "_" + this.Context.User.Identity.Name.ToUpper();
 
             if(!string.IsNullOrEmpty(sessionKey))
-            Global.LoggedInUsers[sessionKey] = false;
+            lock (Global.LoggedInUsers)
+                Global.LoggedInUsers[sessionKey] = false;
 
 
             var login = (UserLoginBL)this.Session["LoginData"];
@@ -85,6 +86,7 @@ namespace TraderUI
             {
                 var client = new LoginDataServiceClient();
                 client.SaveLogoutData2(login.UserId, Session.SessionID, "Logout", "Logout using the logout button");
+                client.Close();
             }
 
             this.Session.Abandon();

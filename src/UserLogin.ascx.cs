@@ -21,9 +21,9 @@ namespace TraderUI
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            currentUserLogin = Session["LoginData"] as UserLoginBL;
             if (!this.IsPostBack)
             {
-                currentUserLogin = Session["LoginData"] as UserLoginBL;
                 if (currentUserLogin != null)
                     this.lblUserName.Text = string.Format("{0} ({1})", currentUserLogin.DisplayName, currentUserLogin.UserType);
             }

@@ -96,6 +96,45 @@ namespace TraderUI.Tests
         }
 
         [Fact]
+        public void AFailingMarketWatchServiceLeavesTheSiteUpAndTheFeedGoingOn()
+        {
+            var client = site.NewClient();
+            string hub = SignInAndFindHub(client);
+            string connectionId = NewConnectionId();
+            client.PostJson(hub + "/GetAllStocks?connectionId=" + connectionId, "[]");
+            long since = Parse<Feed>(client.Get(hub + "/poll?connectionId=" + connectionId)).Last;
+
+            string original = File.ReadAllText(site.DataFile);
+            XDocument data = XDocument.Parse(original);
+            XElement changed = StockElements(data)[0];
+            changed.SetAttributeValue("LastPrice", "n/a"); // the service cannot read it and answers with a fault
+            try
+            {
+                WriteAtomically(site.DataFile, data.ToString());
+                Thread.Sleep(6000); // longer than the ticker's interval
+            }
+            finally
+            {
+                WriteAtomically(site.DataFile, original);
+            }
+
+            decimal newPrice = Dec(changed, "OpeningPrice") + 7m;
+            changed.SetAttributeValue("LastPrice", newPrice.ToString(CultureInfo.InvariantCulture));
+            try
+            {
+                WriteAtomically(site.DataFile, data.ToString());
+                var seen = new List<Message>();
+                Func<bool> done = () => seen.Any(m => m.Method == "updateStockPrice" && m.Args[0].ID == Id(changed) && m.Args[0].Last == newPrice);
+                PollUntil(client, hub, connectionId, since, seen, done);
+                Assert.True(done(), "The feed stopped after the service failed");
+            }
+            finally
+            {
+                WriteAtomically(site.DataFile, original);
+            }
+        }
+
+        [Fact]
         public void JoinGroupForFilterAddsTheCallersConnectionToTheGroup()
         {
             var groups = new RecordingGroups();
