@@ -107,6 +107,7 @@ namespace TraderUI.Tests
             string original = File.ReadAllText(site.DataFile);
             XDocument data = XDocument.Parse(original);
             XElement changed = StockElements(data)[0];
+            decimal newPrice = Dec(changed, "LastPrice") + 7m;
             changed.SetAttributeValue("LastPrice", "n/a"); // the service cannot read it and answers with a fault
             try
             {
@@ -118,7 +119,6 @@ namespace TraderUI.Tests
                 WriteAtomically(site.DataFile, original);
             }
 
-            decimal newPrice = Dec(changed, "OpeningPrice") + 7m;
             changed.SetAttributeValue("LastPrice", newPrice.ToString(CultureInfo.InvariantCulture));
             try
             {
